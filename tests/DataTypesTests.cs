@@ -6,15 +6,15 @@ using Xunit;
 public class DataTypesTests
 {
   static BaseMessage Wire(BaseMessage m) => BaseMessage.Parser.ParseFrom(m.ToByteArray());
-  static CharacterData Char(int id, string name) => new CharacterData { CharacterID = id, Name = name, Pos = new Vector2Data { X = id, Y = -id } };
+  static CharacterData Character(int id, string name) => new CharacterData { CharacterID = id, Name = name, Pos = new Vector2Data { X = id, Y = -id } };
 
   [Fact]
   public void HandshakeEncodesAndDecodes()
   {
     Assert.Equal("Ann", Wire(new BaseMessage { NewPlayerRequest = "Ann" }).NewPlayerRequest);
-    var list = new CharDataList { List = { Char(1, "Bob") } };
-    var grant = Wire(new BaseMessage { NewPlayerGrant = new NewPlayerGrant { NewPlayer = Char(2, "Ann"), CurrentChars = list } }).NewPlayerGrant;
-    Assert.Equal(Char(2, "Ann"), grant.NewPlayer);
+    var list = new CharDataList { List = { Character(1, "Bob") } };
+    var grant = Wire(new BaseMessage { NewPlayerGrant = new NewPlayerGrant { NewPlayer = Character(2, "Ann"), CurrentChars = list } }).NewPlayerGrant;
+    Assert.Equal(Character(2, "Ann"), grant.NewPlayer);
     Assert.Equal(-1f, grant.CurrentChars.List.Single().Pos.Y);
     Assert.Throws<ArgumentNullException>(() => new BaseMessage { NewPlayerRequest = null });
   }
@@ -37,7 +37,7 @@ public class DataTypesTests
   [Fact]
   public void GameStateEncodesAndDecodes()
   {
-    var state = new GameState { NewRemoteChars = new CharDataList { List = { Char(1, "a") } }, UpdateChars = new CharDataList { List = { Char(2, "b"), Char(3, "c") } }, RemoveChars = new CharDataList { List = { new CharacterData { CharacterID = 4 } } } };
+    var state = new GameState { NewRemoteChars = new CharDataList { List = { Character(1, "a") } }, UpdateChars = new CharDataList { List = { Character(2, "b"), Character(3, "c") } }, RemoveChars = new CharDataList { List = { new CharacterData { CharacterID = 4 } } } };
     var bytes = new BaseMessage { GameState = state }.ToByteArray();
     var back = BaseMessage.Parser.ParseFrom(bytes).GameState;
     Assert.Equal(state, back);
@@ -48,7 +48,7 @@ public class DataTypesTests
   [Fact]
   public void CopyMergeAndCompare()
   {
-    var original = Char(1, "a");
+    var original = Character(1, "a");
     var copy = original.Clone();
     copy.Pos.X = 9;
     Assert.Equal(1f, original.Pos.X);
